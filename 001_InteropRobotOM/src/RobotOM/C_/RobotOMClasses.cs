@@ -323,6 +323,22 @@ namespace RobotOM
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1610743823)]
 		public virtual extern IRobotLicenseEntitlementStatus LicenseCheckEntitlement([In] IRobotLicenseEntitlement _entitlement);
+		
+		public virtual extern int Interactive
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[param: In]
+			set;
+		}
+		
+		public virtual extern IRobotProject Project
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
 	}
 	[ComImport]
 	[Guid("4FF157BE-EDA7-4B76-95BA-CF1104C34377")]

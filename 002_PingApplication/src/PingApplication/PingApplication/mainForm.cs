@@ -63,6 +63,7 @@ namespace WindowsFormsApplication1
                                             IRobotCaseAnalizeType LoadCaseAnalyzeType = SimpleLoadCaseTo.AnalizeType;
                                             LoadCaseServer.Delete(iTo);
                                             LoadCaseServer.CreateSimple(iTo, sName, LoadCaseNature, LoadCaseAnalyzeType);
+                                            SimpleLoadCaseTo = (IRobotSimpleCase)LoadCaseServer.Get(iTo);
                                         }
                                         else
                                         {
