@@ -304,6 +304,7 @@ point 2 1 2 3
             {
                 RobotApplicationClass.Load(null);
                 Environment.SetEnvironmentVariable("ROBOT_MODEL", null);
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("tr-TR"); // upper-cases "i" as "İ"
             }
 
             Assert.Equal(new[] { "Error: " + message }, Copy());

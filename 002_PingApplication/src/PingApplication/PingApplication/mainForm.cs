@@ -445,7 +445,7 @@ namespace WindowsFormsApplication1
 
             catch (Exception ex)
             {
-                switch (ex.GetType().Name.ToUpper())
+                switch (ex.GetType().Name.ToUpperInvariant())
                 {
                     case "COMEXCEPTION":
                         string strMessage = "Please, start Robot and load model";
