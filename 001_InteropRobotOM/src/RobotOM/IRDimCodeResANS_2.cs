@@ -4,7 +4,7 @@ namespace RobotOM {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("3CEFAEF6-764D-4B0B-A4F5-0F5C08E2D217")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IRDimCodeResANS_2 {
         
         [System.Runtime.InteropServices.DispIdAttribute(0x60020000)]

@@ -2,7 +2,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 namespace RobotOM
 {
-	[TypeLibType(4160), Guid("E9A757E2-2EAA-4E5F-B6AA-96918EEF979D")]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("E9A757E2-2EAA-4E5F-B6AA-96918EEF979D")]
 	[ComImport]
 	public interface IRDimCodeResANS_3
 	{

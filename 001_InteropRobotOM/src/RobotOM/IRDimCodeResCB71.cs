@@ -4,7 +4,7 @@ namespace RobotOM
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("6C03125E-AD17-4422-94CE-EF735CF7A13D"), TypeLibType(0x1040)]
+    [ComImport, Guid("6C03125E-AD17-4422-94CE-EF735CF7A13D"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IRDimCodeResCB71
     {
         [DispId(0x60020000)]

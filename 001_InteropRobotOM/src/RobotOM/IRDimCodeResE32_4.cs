@@ -5,7 +5,7 @@ namespace RobotOM
     
     
     [Guid("38BE37A5-DBBF-48F3-928B-6071D9748FF7")]
-    [TypeLibType(((short)(4160)))]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IRDimCodeResE32_4
     {

@@ -1,7 +1,7 @@
 namespace RobotOM
 {
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short) 2)]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short) 0)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("3E306741-C804-11D3-B7B9-0050DA76755E")]
     public class RobotGeoCircleClass : RobotOM.IRobotGeoCircle, RobotOM.RobotGeoCircle
@@ -11,8 +11,8 @@ namespace RobotOM
         public virtual extern void Initialize();
     }
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short) 2)]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short) 0)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("3E30673F-C804-11D3-B7B9-0050DA76755E")]
     public class RobotGeoContourClass : RobotOM.IRobotGeoContour, RobotOM.RobotGeoContour
@@ -30,8 +30,8 @@ namespace RobotOM
         public virtual extern void Add([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] RobotOM.RobotGeoSegment segment);
     }
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short) 2)]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short) 0)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("3E30673D-C804-11D3-B7B9-0050DA76755E")]
     public class RobotGeoObjectClass : RobotOM.IRobotGeoObject, RobotOM.RobotGeoObject
@@ -41,8 +41,8 @@ namespace RobotOM
         public virtual extern void Initialize();
     }
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short) 2)]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short) 0)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("5A3594B1-B23D-11D3-9975-0080C86BE4DF")]
     public class RobotGeoPoint2DClass : RobotOM.IRobotGeoPoint2D, RobotOM.RobotGeoPoint2D
@@ -56,8 +56,8 @@ namespace RobotOM
         public virtual extern void Set([System.Runtime.InteropServices.InAttribute()] double _x, [System.Runtime.InteropServices.InAttribute()] double _y);
     }
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short) 2)]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short) 0)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("5A3594B3-B23D-11D3-9975-0080C86BE4DF")]
     public class RobotGeoPoint3DClass : RobotOM.IRobotGeoPoint3D, RobotOM.RobotGeoPoint3D
@@ -71,8 +71,8 @@ namespace RobotOM
         public virtual extern void Set([System.Runtime.InteropServices.InAttribute()] double _x, [System.Runtime.InteropServices.InAttribute()] double _y, [System.Runtime.InteropServices.InAttribute()] double _z);
     }
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short) 2)]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short) 0)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("8BCE3173-C81D-11D3-B7B9-0050DA76755E")]
     public class RobotGeoPoint3DCollectionClass : RobotOM.IRobotCollection, RobotOM.RobotGeoPoint3DCollection
@@ -83,8 +83,8 @@ namespace RobotOM
         public virtual extern object Get([System.Runtime.InteropServices.InAttribute()] int idx);
     }
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short) 2)]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short) 0)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("3E30673E-C804-11D3-B7B9-0050DA76755E")]
     public class RobotGeoPolylineClass : RobotOM.IRobotGeoPolyline, RobotOM.RobotGeoPolyline
@@ -102,8 +102,8 @@ namespace RobotOM
         public virtual extern void Add([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] RobotOM.RobotGeoSegment segment);
     }
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short) 2)]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short) 0)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("3E30673C-C804-11D3-B7B9-0050DA76755E")]
     public class RobotGeoSegmentArcClass : RobotOM.IRobotGeoSegmentArc, RobotOM.RobotGeoSegmentArc
@@ -113,8 +113,8 @@ namespace RobotOM
         public virtual extern void Set([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] RobotOM.RobotGeoPoint3D P1, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] RobotOM.RobotGeoPoint3D P2);
     }
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short) 2)]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short) 0)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("3E306742-C804-11D3-B7B9-0050DA76755E")]
     public class RobotGeoSegmentCollectionClass : RobotOM.IRobotCollection, RobotOM.RobotGeoSegmentCollection
@@ -125,7 +125,7 @@ namespace RobotOM
         public virtual extern object Get([System.Runtime.InteropServices.InAttribute()] int idx);
     }
 
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short) 0)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("CDF82A8F-4C45-431C-A4E9-E4943EFFC950")]
     public class RobotGroupClass : RobotOM.IRobotGroup, RobotOM.RobotGroup
@@ -149,7 +149,7 @@ namespace RobotOM
         public virtual extern void Store();
     }
 
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short) 0)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("668558FF-50A0-4513-BBB8-4BE3C1FAF32E")]
     public class RobotGroupObjectServerClass : RobotOM.IRobotGroupObjectServer, RobotOM.RobotGroupObjectServer
@@ -179,7 +179,7 @@ namespace RobotOM
         public virtual extern void GetContents([System.Runtime.InteropServices.InAttribute()] int _group_obj, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] out string _object_sel, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] out string _fe_sel, [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] out string _node_sel);
     }
 
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short) 0)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("40D10EAC-5BA6-46E0-A80E-E218009B9315")]
     public class RobotGroupServerClass : RobotOM.IRobotGroupServer, RobotOM.RobotGroupServer
@@ -206,7 +206,7 @@ namespace RobotOM
         public virtual extern int Create([System.Runtime.InteropServices.InAttribute()] RobotOM.IRobotObjectType _obj_type, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string _name, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string _sel_list = "", [System.Runtime.InteropServices.InAttribute()] int _color = 0);
     }
 
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short) 0)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("5734F931-6BFE-45C7-B559-A10BD0D9A0C6")]
     public class RobotHtmlViewClass : RobotOM.IRobotHtmlView, RobotOM.RobotHtmlView
@@ -220,7 +220,7 @@ namespace RobotOM
         public virtual extern bool SaveToFile([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string _file_path);
     }
 
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short) 0)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("6C9DFAA0-DD76-11D4-B8A2-0050DA76755E")]
     public class RobotKernelPreferencesClass : RobotOM.IRobotKernelPreferences, RobotOM.RobotKernelPreferences
@@ -248,7 +248,7 @@ namespace RobotOM
         public virtual extern string GetDirectoryExt([System.Runtime.InteropServices.InAttribute()] RobotOM.IRobotDirectoryExtension _dir_ext);
     }
 
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short) 0)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("908B8EA0-2244-11D3-98D9-0080C86BE4DF")]
     public class RobotLabelCollectionClass : RobotOM.IRobotCollection, RobotOM.RobotLabelCollection
@@ -259,7 +259,7 @@ namespace RobotOM
         public virtual extern object Get([System.Runtime.InteropServices.InAttribute()] int idx);
     }
 
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short) 0)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("B4598F13-C5BE-11D2-9860-0080C86BE4DF")]
     public class RobotLabelServerClass : RobotOM.IRobotLabelServer, RobotOM.RobotLabelServer
@@ -346,8 +346,8 @@ namespace RobotOM
         public virtual extern bool IsPredefinedName([System.Runtime.InteropServices.InAttribute()] RobotOM.IRobotLabelType _lab_type, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string _lab_name, out RobotOM.IRobotPredefinedLabel _ret_predef_lab);
     }
 
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((short) 16)]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short) 0)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("7EB42C4E-687B-4366-A004-FAA1ABBAE7B9")]
     public class RobotLimitsClass : RobotOM.IRobotModalAnalysisLimits, RobotOM.RobotLimits

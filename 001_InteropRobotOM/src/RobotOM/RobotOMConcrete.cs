@@ -6,7 +6,7 @@ namespace RobotOM
 
     [Guid("4C56313B-32C8-476B-BE01-24E0F03348FA")]
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IRConcrBeamLinearLoad
     {
         [DispId(0x60020000)]
@@ -65,7 +65,7 @@ namespace RobotOM
         I_BLN_BEAM_NATURE_SEISMIC = 5
     }
 
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     [Guid("23F11DBA-2977-4945-9C14-3E6779D66B49")]
     public interface IRConcrBeamPatternOptions
@@ -75,7 +75,7 @@ namespace RobotOM
     }
 
     [Guid("75EF6EC6-077E-4BF7-A0CE-F9F3E7E59A36")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IRConcrBeamPointLoad
     {
@@ -159,7 +159,7 @@ namespace RobotOM
     }
 
     [Guid("293CF336-DD11-4F08-ACF7-5A2C9CEFBC1C")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IRConcrBeamSegment
     {
@@ -171,7 +171,7 @@ namespace RobotOM
         double this[[In] IRConcrBeamSectionDimType nType] { [DispId(0x60020002), MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(0x60020002), MethodImpl(MethodImplOptions.InternalCall)] [param: In] set; }
     }
 
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     [Guid("A00B6B2A-EB53-42DA-A938-61FE216C2D84")]
     public interface IRConcrBeamSpan
@@ -203,7 +203,7 @@ namespace RobotOM
     }
 
     [ComImport]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("C46AC902-D6B0-47E8-84C4-53F50A85055D")]
     public interface IRConcrBeamSpanNumbers : IEnumerable
     {
@@ -229,7 +229,7 @@ namespace RobotOM
     }
 
     [Guid("E41547ED-F318-4EB5-9D19-475328CAE0EA")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IRConcrBeamStoryOptions
     {
@@ -239,7 +239,7 @@ namespace RobotOM
 
     [ComImport]
     [Guid("8B57AD3F-2FED-4AF2-B7A4-1E0BA1E5A182")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IRConcrBeamSupport
     {
         [DispId(0x60020000)]
@@ -269,7 +269,7 @@ namespace RobotOM
     }
 
     [Guid("D6CB5641-9A96-416B-983E-8934F0FD64E6")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IRConcrCodeBeam
     {
@@ -285,7 +285,7 @@ namespace RobotOM
         I_CCBC_BM_VERIFICATION = 1
     }
 
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     [Guid("8BC8E445-2D93-4715-BCD7-2BDE8EF9AC12")]
     public interface IRConcrCodeColumn
@@ -304,7 +304,7 @@ namespace RobotOM
     }
 
     [Guid("9644D4F2-4D45-4EDB-A42A-2051FE50AB76")]
-    [TypeLibType(4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IRConcrCodeReport
     {
