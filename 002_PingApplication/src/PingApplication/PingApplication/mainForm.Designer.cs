@@ -22,14 +22,14 @@ namespace WindowsFormsApplication1
             this.FromTextBox = new System.Windows.Forms.TextBox();
             this.FromLabel = new System.Windows.Forms.Label();
             this.PanelsTextBox = new System.Windows.Forms.TextBox();
-            this.PanelLabels = new System.Windows.Forms.Label();
+            this.PanelsLabel = new System.Windows.Forms.Label();
             this.BarsTextBox = new System.Windows.Forms.TextBox();
             this.BarsLabel = new System.Windows.Forms.Label();
             this.NodesTextBox = new System.Windows.Forms.TextBox();
             this.NodesLabel = new System.Windows.Forms.Label();
             this.LoadFactorsGroupBox = new System.Windows.Forms.GroupBox();
-            this.groupBox1 = new System.Windows.Forms.GroupBox();
-            this.ProcPanelsCountLabel = new System.Windows.Forms.Label();
+            this.ProgressGroupBox = new System.Windows.Forms.GroupBox();
+            this.ProcRecordsCountLabel = new System.Windows.Forms.Label();
             this.ProcLabel = new System.Windows.Forms.Label();
             this.CopyButton = new System.Windows.Forms.Button();
             this.SettingsGroupBox = new System.Windows.Forms.GroupBox();
@@ -39,7 +39,7 @@ namespace WindowsFormsApplication1
             this.TypesButton = new System.Windows.Forms.Button();
             this.LoadCasesGroupBox.SuspendLayout();
             this.LoadFactorsGroupBox.SuspendLayout();
-            this.groupBox1.SuspendLayout();
+            this.ProgressGroupBox.SuspendLayout();
             this.SettingsGroupBox.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -98,14 +98,14 @@ namespace WindowsFormsApplication1
             this.PanelsTextBox.TabIndex = 5;
             this.PanelsTextBox.TextChanged += new System.EventHandler(this.PanelsTextBox_TextChanged);
             // 
-            // PanelLabels
+            // PanelsLabel
             // 
-            this.PanelLabels.AutoSize = true;
-            this.PanelLabels.Location = new System.Drawing.Point(91, 94);
-            this.PanelLabels.Name = "PanelLabels";
-            this.PanelLabels.Size = new System.Drawing.Size(51, 17);
-            this.PanelLabels.TabIndex = 0;
-            this.PanelLabels.Text = "Panels";
+            this.PanelsLabel.AutoSize = true;
+            this.PanelsLabel.Location = new System.Drawing.Point(91, 94);
+            this.PanelsLabel.Name = "PanelsLabel";
+            this.PanelsLabel.Size = new System.Drawing.Size(51, 17);
+            this.PanelsLabel.TabIndex = 0;
+            this.PanelsLabel.Text = "Panels";
             // 
             // BarsTextBox
             // 
@@ -146,7 +146,7 @@ namespace WindowsFormsApplication1
             this.LoadFactorsGroupBox.Controls.Add(this.NodesTextBox);
             this.LoadFactorsGroupBox.Controls.Add(this.PanelsTextBox);
             this.LoadFactorsGroupBox.Controls.Add(this.NodesLabel);
-            this.LoadFactorsGroupBox.Controls.Add(this.PanelLabels);
+            this.LoadFactorsGroupBox.Controls.Add(this.PanelsLabel);
             this.LoadFactorsGroupBox.Controls.Add(this.BarsLabel);
             this.LoadFactorsGroupBox.Controls.Add(this.BarsTextBox);
             this.LoadFactorsGroupBox.Location = new System.Drawing.Point(12, 99);
@@ -156,26 +156,26 @@ namespace WindowsFormsApplication1
             this.LoadFactorsGroupBox.TabStop = false;
             this.LoadFactorsGroupBox.Text = "Load Factors";
             // 
-            // groupBox1
+            // ProgressGroupBox
             // 
-            this.groupBox1.Controls.Add(this.ProcPanelsCountLabel);
-            this.groupBox1.Controls.Add(this.ProcLabel);
-            this.groupBox1.Location = new System.Drawing.Point(12, 356);
-            this.groupBox1.Name = "groupBox1";
-            this.groupBox1.Size = new System.Drawing.Size(350, 63);
-            this.groupBox1.TabIndex = 0;
-            this.groupBox1.TabStop = false;
-            this.groupBox1.Text = "Progress";
+            this.ProgressGroupBox.Controls.Add(this.ProcRecordsCountLabel);
+            this.ProgressGroupBox.Controls.Add(this.ProcLabel);
+            this.ProgressGroupBox.Location = new System.Drawing.Point(12, 356);
+            this.ProgressGroupBox.Name = "ProgressGroupBox";
+            this.ProgressGroupBox.Size = new System.Drawing.Size(350, 63);
+            this.ProgressGroupBox.TabIndex = 0;
+            this.ProgressGroupBox.TabStop = false;
+            this.ProgressGroupBox.Text = "Progress";
             // 
-            // ProcPanelsCountLabel
+            // ProcRecordsCountLabel
             // 
-            this.ProcPanelsCountLabel.AutoSize = true;
-            this.ProcPanelsCountLabel.Location = new System.Drawing.Point(234, 27);
-            this.ProcPanelsCountLabel.Name = "ProcPanelsCountLabel";
-            this.ProcPanelsCountLabel.Size = new System.Drawing.Size(28, 17);
-            this.ProcPanelsCountLabel.TabIndex = 0;
-            this.ProcPanelsCountLabel.Text = "0/0";
-            this.ProcPanelsCountLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.ProcRecordsCountLabel.AutoSize = true;
+            this.ProcRecordsCountLabel.Location = new System.Drawing.Point(234, 27);
+            this.ProcRecordsCountLabel.Name = "ProcRecordsCountLabel";
+            this.ProcRecordsCountLabel.Size = new System.Drawing.Size(28, 17);
+            this.ProcRecordsCountLabel.TabIndex = 0;
+            this.ProcRecordsCountLabel.Text = "0/0";
+            this.ProcRecordsCountLabel.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // ProcLabel
             // 
@@ -262,7 +262,7 @@ namespace WindowsFormsApplication1
             this.Controls.Add(this.TypesButton);
             this.Controls.Add(this.SettingsGroupBox);
             this.Controls.Add(this.CopyButton);
-            this.Controls.Add(this.groupBox1);
+            this.Controls.Add(this.ProgressGroupBox);
             this.Controls.Add(this.LoadFactorsGroupBox);
             this.Controls.Add(this.LoadCasesGroupBox);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
@@ -276,8 +276,8 @@ namespace WindowsFormsApplication1
             this.LoadCasesGroupBox.PerformLayout();
             this.LoadFactorsGroupBox.ResumeLayout(false);
             this.LoadFactorsGroupBox.PerformLayout();
-            this.groupBox1.ResumeLayout(false);
-            this.groupBox1.PerformLayout();
+            this.ProgressGroupBox.ResumeLayout(false);
+            this.ProgressGroupBox.PerformLayout();
             this.SettingsGroupBox.ResumeLayout(false);
             this.SettingsGroupBox.PerformLayout();
             this.ResumeLayout(false);
@@ -290,14 +290,14 @@ namespace WindowsFormsApplication1
         private System.Windows.Forms.TextBox FromTextBox;
         private System.Windows.Forms.Label FromLabel;
         private System.Windows.Forms.TextBox PanelsTextBox;
-        private System.Windows.Forms.Label PanelLabels;
+        private System.Windows.Forms.Label PanelsLabel;
         private System.Windows.Forms.TextBox BarsTextBox;
         private System.Windows.Forms.Label BarsLabel;
         private System.Windows.Forms.TextBox NodesTextBox;
         private System.Windows.Forms.Label NodesLabel;
         private System.Windows.Forms.GroupBox LoadFactorsGroupBox;
-        private System.Windows.Forms.GroupBox groupBox1;
-        private System.Windows.Forms.Label ProcPanelsCountLabel;
+        private System.Windows.Forms.GroupBox ProgressGroupBox;
+        private System.Windows.Forms.Label ProcRecordsCountLabel;
         private System.Windows.Forms.Label ProcLabel;
         private System.Windows.Forms.Button CopyButton;
         private System.Windows.Forms.GroupBox SettingsGroupBox;
